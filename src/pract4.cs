@@ -283,11 +283,10 @@ namespace jalrinia
       /// </summary>
       private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
       {
-         int index = 0;
          // SelectedItems.Count minus one is the last valid index, so an empty selection gives -1
          // and the loop body is skipped.
-         int num = ListBox1.SelectedItems.Count - 1;
-         for (int i = index; i <= num; i++)
+         int lastIndex = ListBox1.SelectedItems.Count - 1;
+         for (int i = 0; i <= lastIndex; i++)
          {
             Interaction.MsgBox("รายการที่เลือกจาก List : " + ListBox1.SelectedItems[i], MsgBoxStyle.OkOnly);
          }
