@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -84,7 +83,7 @@ namespace jalrinia
          // 
          // ListBox1
          // 
-         this.ListBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(222));
+         this.ListBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 222);
          this.ListBox1.FormattingEnabled = true;
          this.ListBox1.ItemHeight = 18;
          this.ListBox1.Items.AddRange(new object[] {
