@@ -160,16 +160,16 @@ namespace jalrinia
             // The property setter wires the Click handler, so assigning the field directly would
             // leave the button dead. The old control is unhooked before the new one is hooked, so
             // reassigning never fires the handler twice.
-            EventHandler val = Button1_Click;
+            EventHandler handler = Button1_Click;
             if (_Button1 != null)
             {
-               _Button1.Click -= val;
+               _Button1.Click -= handler;
             }
 
             _Button1 = value;
             if (_Button1 != null)
             {
-               _Button1.Click += val;
+               _Button1.Click += handler;
             }
          }
       }
@@ -186,16 +186,16 @@ namespace jalrinia
          [MethodImpl(MethodImplOptions.Synchronized)]
          set
          {
-            EventHandler val = ListBox1_SelectedIndexChanged;
+            EventHandler handler = ListBox1_SelectedIndexChanged;
             if (_ListBox1 != null)
             {
-               _ListBox1.SelectedIndexChanged -= val;
+               _ListBox1.SelectedIndexChanged -= handler;
             }
 
             _ListBox1 = value;
             if (_ListBox1 != null)
             {
-               _ListBox1.SelectedIndexChanged += val;
+               _ListBox1.SelectedIndexChanged += handler;
             }
          }
       }
@@ -212,16 +212,16 @@ namespace jalrinia
          [MethodImpl(MethodImplOptions.Synchronized)]
          set
          {
-            EventHandler val = ComboBox1_SelectedIndexChanged;
+            EventHandler handler = ComboBox1_SelectedIndexChanged;
             if (_ComboBox1 != null)
             {
-               _ComboBox1.SelectedIndexChanged -= val;
+               _ComboBox1.SelectedIndexChanged -= handler;
             }
 
             _ComboBox1 = value;
             if (_ComboBox1 != null)
             {
-               _ComboBox1.SelectedIndexChanged += val;
+               _ComboBox1.SelectedIndexChanged += handler;
             }
          }
       }
@@ -238,16 +238,16 @@ namespace jalrinia
          [MethodImpl(MethodImplOptions.Synchronized)]
          set
          {
-            EventHandler val = Button2_Click;
+            EventHandler handler = Button2_Click;
             if (_Button2 != null)
             {
-               _Button2.Click -= val;
+               _Button2.Click -= handler;
             }
 
             _Button2 = value;
             if (_Button2 != null)
             {
-               _Button2.Click += val;
+               _Button2.Click += handler;
             }
          }
       }
